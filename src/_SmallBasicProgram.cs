@@ -13,8 +13,13 @@ internal sealed class _SmallBasicProgram
         Microsoft.SmallBasic.Library.TextWindow.ForegroundColor = ((Microsoft.SmallBasic.Library.Primitive)("Black"));
         Microsoft.SmallBasic.Library.TextWindow.Write(((Microsoft.SmallBasic.Library.Primitive)("Please enter your number : ")));
         _SmallBasicProgram.no1 = Microsoft.SmallBasic.Library.TextWindow.Read();
-        // baki is 1 while no divisor has been found and 0 after the first one.
+        // baki is 1 while no divisor has been found and 0 after the first one, or at once for a
+        // number below 2, which is not prime.
         _SmallBasicProgram.baki = ((Microsoft.SmallBasic.Library.Primitive)(1));
+        if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.no1 < ((Microsoft.SmallBasic.Library.Primitive)(2))))
+        {
+            _SmallBasicProgram.baki = ((Microsoft.SmallBasic.Library.Primitive)(0));
+        }
         _SmallBasicProgram.j = ((Microsoft.SmallBasic.Library.Primitive)(2));
         while (true)
         {
@@ -31,8 +36,9 @@ internal sealed class _SmallBasicProgram
             }
             else
             {
-                // The loop runs j from 2 to no1 inclusive. For an input of 2 or less the body
-                // never runs, baki stays 1, and the number is reported as prime.
+                // The loop runs j from 2 to no1 inclusive. For an input of 2 or less no remainder
+                // is taken, so baki keeps its starting value: 2 is reported as prime, and a number
+                // below 2 as not prime.
                 if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(a <= b))
                 {
                     break;
