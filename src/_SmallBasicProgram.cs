@@ -23,13 +23,11 @@ internal sealed class _SmallBasicProgram
         _SmallBasicProgram.j = ((Microsoft.SmallBasic.Library.Primitive)(2));
         while (true)
         {
-            Microsoft.SmallBasic.Library.Primitive a = _SmallBasicProgram.j;
-            Microsoft.SmallBasic.Library.Primitive b = _SmallBasicProgram.number;
             // The step is the constant 1, so this test is always false and only the upward bound
             // check below applies.
             if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(((Microsoft.SmallBasic.Library.Primitive)(1)) < ((Microsoft.SmallBasic.Library.Primitive)(0))))
             {
-                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(a >= b))
+                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.j >= _SmallBasicProgram.number))
                 {
                     break;
                 }
@@ -39,7 +37,7 @@ internal sealed class _SmallBasicProgram
                 // The loop runs j from 2 to number inclusive. For an input of 2 or less the body
                 // takes no remainder, so isPrime keeps its starting value: 2 is reported as prime,
                 // and a number below 2 as not prime.
-                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(a <= b))
+                if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.j <= _SmallBasicProgram.number))
                 {
                     break;
                 }
@@ -55,7 +53,7 @@ internal sealed class _SmallBasicProgram
                     _SmallBasicProgram.isPrime = ((Microsoft.SmallBasic.Library.Primitive)(0));
                 }
             }
-            _SmallBasicProgram.j = ((Microsoft.SmallBasic.Library.Primitive)(_SmallBasicProgram.j + ((Microsoft.SmallBasic.Library.Primitive)(1))));
+            _SmallBasicProgram.j = _SmallBasicProgram.j + ((Microsoft.SmallBasic.Library.Primitive)(1));
         }
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.isPrime == ((Microsoft.SmallBasic.Library.Primitive)(0))))
         {
