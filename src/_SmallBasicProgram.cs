@@ -6,7 +6,7 @@ internal sealed class _SmallBasicProgram
     
     private static Microsoft.SmallBasic.Library.Primitive j;
     
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.TextWindow.BackgroundColor = ((Microsoft.SmallBasic.Library.Primitive)("Darkcyan"));

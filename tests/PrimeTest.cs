@@ -11,7 +11,7 @@ public class PrimeTest
         var output = new StringWriter();
         Console.SetIn(new StringReader(typed + "\n"));
         Console.SetOut(output);
-        _SmallBasicProgram._Main();
+        _SmallBasicProgram.Main();
         Assert.StartsWith("Please enter your number : " + answer + Environment.NewLine, output.ToString());
     }
 }

@@ -1,4 +1,0 @@
-internal static class Program
-{
-    private static void Main() => _SmallBasicProgram._Main();
-}
